@@ -24,7 +24,7 @@ public class GameStateChange : MonoBehaviour {
         Destroy(GameObject.Find("StartSound"));
         
         // GetInt returns 0 for a missing key, so first runs load scene 4.
-        if (PlayerPrefs.GetInt("pehlibaar") == 0)
+        if (PlayerPrefs.GetInt("started") == 0)
         {
             SceneManager.LoadScene(4);
         }
@@ -36,9 +36,11 @@ public class GameStateChange : MonoBehaviour {
 
     public void OnRateClick()
     {
+        Application.OpenURL("market://details?id=" + Application.identifier);
     }
 
     public void OnMoreGames()
     {
+        Application.OpenURL("market://search?q=pub:" + Application.companyName);
     }
 }
