@@ -6,7 +6,7 @@ public class BoostSpawner : MonoBehaviour {
     public GameObject nawaz;
 	// Use this for initialization
 	void Start () {
-        nawaz = GameObject.FindGameObjectWithTag("Player") as GameObject;
+        nawaz = GameObject.FindGameObjectWithTag("Player");
         this.movement = nawaz.GetComponent<YounusMovement>();
         
 	}
